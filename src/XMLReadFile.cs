@@ -8,7 +8,6 @@ namespace TimeTableLinking.Process
     using System;
     using System.Collections.Generic;
     using System.Xml;
-    using System.Windows.Forms;
 
     public class XMLReadFile : AbstractXML
     {
@@ -44,10 +43,10 @@ namespace TimeTableLinking.Process
             }
             catch (Exception ex)
             {
-                // Any failure from Load or Execute ends here and only the stack trace is shown,
-                // not the message. The object still exists, so a caller cannot tell from
-                // construction alone whether loading worked.
-                MessageBox.Show(ex.StackTrace);
+                // Any failure from Load or Execute ends here and is shown with its message. The
+                // object still exists, so a caller cannot tell from construction alone whether
+                // loading worked.
+                WarningSolution(ex);
             }
         }
 
@@ -58,6 +57,8 @@ namespace TimeTableLinking.Process
             TimeTabling myTT = new TimeTabling();
             myTT.Institution_Name = Read_Field(DEFINE.Tag_Institution_Name);
             myTT.Comments = Read_Field(DEFINE.Tag_Comments);
+            myTT.School = new Institution(myTT.Institution_Name);
+            myTT.Course = new Comments(myTT.Comments);
 
             // The Read_ methods each catch their own errors and return what they had gathered so
             // far. A fault in one section therefore yields a short or empty list for that section

@@ -37,11 +37,16 @@ namespace TimeTableLinking.Process
             // Passing false overwrites an existing file rather than appending, and Encoding.UTF8
             // writes a byte order mark first.
             StreamWriter sw= new StreamWriter(NameFileXml,false,Encoding.UTF8);
-            // WriteLine adds a line break after the generated XML text.
-            sw.WriteLine(m_ttScheduler.GenerateXML());
-            // If WriteLine throws, Close is skipped and the file stays open until the writer is
-            // finalized.
-            sw.Close();
+            try
+            {
+                // WriteLine adds a line break after the generated XML text.
+                sw.WriteLine(m_ttScheduler.GenerateXML());
+            }
+            finally
+            {
+                // The file is closed also when writing throws.
+                sw.Close();
+            }
         }
     }
 }

@@ -1,0 +1,6 @@
+namespace TimeTableLinking.Objects
+{
+    public class Activity : XmlObject
+    {
+    }
+}

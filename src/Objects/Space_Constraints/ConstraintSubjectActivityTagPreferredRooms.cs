@@ -1,0 +1,6 @@
+namespace TimeTableLinking.Objects.Space_Constraints
+{
+    public class ConstraintSubjectActivityTagPreferredRooms : Space_Constraint
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TimeTableLinking.Objects.Space_Constraints
+{
+    public class ConstraintTeacherMaxBuildingChangesPerWeek : Space_Constraint
+    {
+    }
+}

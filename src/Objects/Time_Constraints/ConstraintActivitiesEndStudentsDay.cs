@@ -1,0 +1,6 @@
+namespace TimeTableLinking.Objects.Time_Constraints
+{
+    public class ConstraintActivitiesEndStudentsDay : Time_Constraint
+    {
+    }
+}
