@@ -1,3 +1,4 @@
+using TimeTableLinking.Objects;
 using TimeTableLinking.Objects.Time_Constraints;
 using TimeTableLinking.Process;
 using Xunit;
@@ -17,15 +18,24 @@ namespace TimeTableLinking.Tests
             var svrCommit = new ServerCommitFromXML();
             svrCommit.m_ttScheduler = tt;
             svrCommit.Execute();
+            Assert.Equal(tt.GenerateXML(), Load().GenerateXML());
 
-            var svrUpdate = new ServerUpdateToXML();
-            svrUpdate.Execute();
-            var ttLoaded = svrUpdate.m_ttScheduler;
+            // A second commit replaces what the first stored.
+            tt.Rooms_List.RemoveAt(1);
+            svrCommit.Execute();
+            var ttLoaded = Load();
 
             Assert.Equal(tt.GenerateXML(), ttLoaded.GenerateXML());
             Assert.Equal(tt.Institution_Name, ttLoaded.Institution_Name);
             Assert.Equal(tt.Comments, ttLoaded.Comments);
             Assert.IsType<ConstraintBreakTimes>(ttLoaded.Time_Constraints_List[1]);
+        }
+
+        private static TimeTabling Load()
+        {
+            var svrUpdate = new ServerUpdateToXML();
+            svrUpdate.Execute();
+            return svrUpdate.m_ttScheduler;
         }
 
         [Fact]
