@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 
 using TimeTableLinking.Objects;
@@ -17,8 +18,8 @@ namespace TimeTableLinking.Process
         /// </summary>
         public override void Execute()
         {
-            // Lists are committed one by one in this order, and each result is stored but never
-            // checked, so a failed commit does not stop the ones after it.
+            // Lists are committed one by one in this order; a failed commit does not stop the ones
+            // after it, and any failure is thrown once all have run.
             bool bHours = this.Commit_Hours_List(m_ttScheduler.Hours_List);
             bool bDays = this.Commit_Days_List(m_ttScheduler.Days_List);
             bool bTeachers = this.Commit_Teachers_List(m_ttScheduler.Teachers_List);
@@ -33,6 +34,9 @@ namespace TimeTableLinking.Process
             bool bComments = this.Commit_Comments(m_ttScheduler.Course);
             // The institution is taken from School, not from the Institution_Name string.
             bool bInstitutionName = this.Commit_Institution(m_ttScheduler.School);
+            if (!(bHours && bDays && bTeachers && bRooms && bBuildings && bActivities && bActivityTags && bSubjects
+                && bStudents && bSpaceConstraints && bTimeConstraints && bComments && bInstitutionName))
+                throw new Exception("The timetable could not be fully committed to the database.");
         }
 
         /// <summary>

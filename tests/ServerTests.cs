@@ -1,3 +1,5 @@
+using System;
+
 using TimeTableLinking.Objects;
 using TimeTableLinking.Objects.Time_Constraints;
 using TimeTableLinking.Process;
@@ -29,6 +31,10 @@ namespace TimeTableLinking.Tests
             Assert.Equal(tt.Institution_Name, ttLoaded.Institution_Name);
             Assert.Equal(tt.Comments, ttLoaded.Comments);
             Assert.IsType<ConstraintBreakTimes>(ttLoaded.Time_Constraints_List[1]);
+
+            // A commit that fails is reported to the caller.
+            tt.School = null;
+            Assert.Throws<Exception>(() => svrCommit.Execute());
         }
 
         private static TimeTabling Load()
