@@ -137,7 +137,7 @@ namespace TimeTableLinking.Process
                         // kept. An element the list already holds stays, because Remove matches by
                         // value and null matches nothing else; this pair keeps the list free of
                         // nulls only if each Add is followed by its Remove.
-                        lstItem.Remove((Hour)null);
+                        lstItem.Remove(null);
                     }
                 }
             }
@@ -172,7 +172,7 @@ namespace TimeTableLinking.Process
                         // Like Read_Hour, this passes every child node to the importer, including
                         // comments and whitespace.
                         lstItem.Add((Day)new Day().ImportFromXML(nod));
-                        lstItem.Remove((Day)null);
+                        lstItem.Remove(null);
                     }
                 }
             }
@@ -203,7 +203,7 @@ namespace TimeTableLinking.Process
                     foreach (XmlNode nod in lstNodes)
                     {
                         lstItem.Add((Year)new Year().ImportFromXML(nod));
-                        lstItem.Remove((Year)null);
+                        lstItem.Remove(null);
                     }
                 }
             }
@@ -237,7 +237,7 @@ namespace TimeTableLinking.Process
                     foreach (XmlNode nod in lstNodes)
                     {
                         lstItem.Add((Teacher)new Teacher().ImportFromXML(nod));
-                        lstItem.Remove((Teacher)null);
+                        lstItem.Remove(null);
                     }
                 }
             }
@@ -267,7 +267,7 @@ namespace TimeTableLinking.Process
                     foreach (XmlNode nod in lstNodes)
                     {
                         lstItem.Add((Subject)new Subject().ImportFromXML(nod));
-                        lstItem.Remove((Subject)null);
+                        lstItem.Remove(null);
                     }
                 }
             }
@@ -297,7 +297,7 @@ namespace TimeTableLinking.Process
                     foreach (XmlNode nod in lstNodes)
                     {
                         lstItem.Add((Activity_Tag)new Activity_Tag().ImportFromXML(nod));
-                        lstItem.Remove((Activity_Tag)null);
+                        lstItem.Remove(null);
                     }
                 }
             }
@@ -328,7 +328,7 @@ namespace TimeTableLinking.Process
                     foreach (XmlNode nod in lstNodes)
                     {
                         lstItem.Add((Activity)new Activity().ImportFromXML(nod));
-                        lstItem.Remove((Activity)null);
+                        lstItem.Remove(null);
                     }
                 }
             }
@@ -358,7 +358,7 @@ namespace TimeTableLinking.Process
                     foreach (XmlNode nod in lstNodes)
                     {
                         lstItem.Add((Building)new Building().ImportFromXML(nod));
-                        lstItem.Remove((Building)null);
+                        lstItem.Remove(null);
                     }
                 }
             }
@@ -388,7 +388,7 @@ namespace TimeTableLinking.Process
                     foreach (XmlNode nod in lstNodes)
                     {
                         lstItem.Add((Room)new Room().ImportFromXML(nod));
-                        lstItem.Remove((Room)null);
+                        lstItem.Remove(null);
                     }
                 }
             }
