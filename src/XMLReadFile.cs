@@ -128,8 +128,7 @@ namespace TimeTableLinking.Process
                     // ChildNodes includes every node type, such as comments, whitespace and text,
                     // not just elements. Each of these is passed to Hour.ImportFromXML, unlike the
                     // readers that use SelectNodes.
-                    XmlNodeList lstNodes = nodDes.ChildNodes;
-                    foreach (XmlNode nod in lstNodes)
+                    foreach (XmlNode nod in nodDes.ChildNodes)
                     {
                         lstItem.Add((Hour)new Hour().ImportFromXML(nod));
                         // Remove(null) drops at most one null, and only when ImportFromXML
@@ -166,8 +165,7 @@ namespace TimeTableLinking.Process
 
                 foreach (XmlNode nodDes in m_XMLNodes)
                 {
-                    XmlNodeList lstNodes = nodDes.ChildNodes;
-                    foreach (XmlNode nod in lstNodes)
+                    foreach (XmlNode nod in nodDes.ChildNodes)
                     {
                         // Like Read_Hour, this passes every child node to the importer, including
                         // comments and whitespace.
@@ -199,8 +197,7 @@ namespace TimeTableLinking.Process
 
                 foreach (XmlNode nodDes in m_XMLNodes)
                 {
-                    XmlNodeList lstNodes = nodDes.ChildNodes;
-                    foreach (XmlNode nod in lstNodes)
+                    foreach (XmlNode nod in nodDes.ChildNodes)
                     {
                         lstItem.Add((Year)new Year().ImportFromXML(nod));
                         lstItem.Remove(null);
@@ -233,8 +230,7 @@ namespace TimeTableLinking.Process
                 {
                     // An invalid XPath in DEFINE.Tag_Teacher throws here and is reported through
                     // WarningSolution, leaving an empty teacher list.
-                    XmlNodeList lstNodes = nodDes.SelectNodes(DEFINE.Tag_Teacher);
-                    foreach (XmlNode nod in lstNodes)
+                    foreach (XmlNode nod in nodDes.SelectNodes(DEFINE.Tag_Teacher))
                     {
                         lstItem.Add((Teacher)new Teacher().ImportFromXML(nod));
                         lstItem.Remove(null);
@@ -263,8 +259,7 @@ namespace TimeTableLinking.Process
 
                 foreach (XmlNode nodDes in m_XMLNodes)
                 {
-                    XmlNodeList lstNodes = nodDes.SelectNodes(DEFINE.Tag_Subject);
-                    foreach (XmlNode nod in lstNodes)
+                    foreach (XmlNode nod in nodDes.SelectNodes(DEFINE.Tag_Subject))
                     {
                         lstItem.Add((Subject)new Subject().ImportFromXML(nod));
                         lstItem.Remove(null);
@@ -293,8 +288,7 @@ namespace TimeTableLinking.Process
 
                 foreach (XmlNode nodDes in m_XMLNodes)
                 {
-                    XmlNodeList lstNodes = nodDes.SelectNodes(DEFINE.Tag_Activity_Tag);
-                    foreach (XmlNode nod in lstNodes)
+                    foreach (XmlNode nod in nodDes.SelectNodes(DEFINE.Tag_Activity_Tag))
                     {
                         lstItem.Add((Activity_Tag)new Activity_Tag().ImportFromXML(nod));
                         lstItem.Remove(null);
@@ -324,8 +318,7 @@ namespace TimeTableLinking.Process
 
                 foreach (XmlNode nodDes in m_XMLNodes)
                 {
-                    XmlNodeList lstNodes = nodDes.SelectNodes(DEFINE.Tag_Activity);
-                    foreach (XmlNode nod in lstNodes)
+                    foreach (XmlNode nod in nodDes.SelectNodes(DEFINE.Tag_Activity))
                     {
                         lstItem.Add((Activity)new Activity().ImportFromXML(nod));
                         lstItem.Remove(null);
@@ -354,8 +347,7 @@ namespace TimeTableLinking.Process
 
                 foreach (XmlNode nodDes in m_XMLNodes)
                 {
-                    XmlNodeList lstNodes = nodDes.SelectNodes(DEFINE.Tag_Building);
-                    foreach (XmlNode nod in lstNodes)
+                    foreach (XmlNode nod in nodDes.SelectNodes(DEFINE.Tag_Building))
                     {
                         lstItem.Add((Building)new Building().ImportFromXML(nod));
                         lstItem.Remove(null);
@@ -384,8 +376,7 @@ namespace TimeTableLinking.Process
 
                 foreach (XmlNode nodDes in m_XMLNodes)
                 {
-                    XmlNodeList lstNodes = nodDes.SelectNodes(DEFINE.Tag_Room);
-                    foreach (XmlNode nod in lstNodes)
+                    foreach (XmlNode nod in nodDes.SelectNodes(DEFINE.Tag_Room))
                     {
                         lstItem.Add((Room)new Room().ImportFromXML(nod));
                         lstItem.Remove(null);
