@@ -115,14 +115,14 @@ namespace TimeTableLinking.Process
             return m_svrServerDatabase.Commit_Time_Constraints_List(lsTimeConstraints);
         }
 
-        private bool Commit_Comments(Comments strComments)
+        private bool Commit_Comments(Comments objComments)
         {
-            return m_svrServerDatabase.Commit_Comments(strComments);
+            return m_svrServerDatabase.Commit_Comments(objComments);
         }
 
-        private bool Commit_Institution(Institution strInstitutionName)
+        private bool Commit_Institution(Institution objInstitution)
         {
-            return m_svrServerDatabase.Commit_Institution_Name(strInstitutionName);
+            return m_svrServerDatabase.Commit_Institution_Name(objInstitution);
         }
         #endregion
     }

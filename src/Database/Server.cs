@@ -73,8 +73,8 @@ namespace TimeTableLinking.Database
         public bool Commit_Time_Constraints_List(List<Time_Constraint> lsTimeConstraints) { return Commit_List("time_constraints", lsTimeConstraints); }
         public bool Commit_Space_Constraints_List(List<Space_Constraint> lsSpaceConstraints) { return Commit_List("space_constraints", lsSpaceConstraints); }
 
-        public bool Commit_Comments(Comments strComments) { return Commit_Text("comments", strComments); }
-        public bool Commit_Institution_Name(Institution strInstitutionName) { return Commit_Text("institution_name", strInstitutionName); }
+        public bool Commit_Comments(Comments objComments) { return Commit_Text("comments", objComments); }
+        public bool Commit_Institution_Name(Institution objInstitution) { return Commit_Text("institution_name", objInstitution); }
 
         /// <summary>
         /// Replaces what the table holds with the list, in order, in one transaction. Failures are
